@@ -1,0 +1,3 @@
+namespace Ralnetor.Service.Facade
+{
+}
