@@ -4,7 +4,6 @@ namespace Ralnetor.Service.Facade
     using System.Collections.Generic;
     using System.Linq;	
     using System.Threading.Tasks;
-    using Ralnetor.Service.Batch.Exceptions;
 
     /// <summary>
     /// Service to get and set the colors for ContributionCards

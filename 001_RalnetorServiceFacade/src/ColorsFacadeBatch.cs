@@ -3,7 +3,6 @@ namespace Ralnetor.Service.Facade
     using System;
     using System.Collections.Generic;
     using System.Linq;	
-    using Ralnetor.Service.Batch.Exceptions;
 
     /// <summary>
     /// Service to get and set the colors for ContributionCards

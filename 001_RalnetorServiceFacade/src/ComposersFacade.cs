@@ -4,7 +4,6 @@ namespace Ralnetor.Service.Facade
     using System.Collections.Generic;
     using System.Linq;	
     using System.Threading.Tasks;
-    using Ralnetor.Service.Batch.Exceptions;
 
     /// <summary>
     /// Facade to work with composers in Ralnetor

@@ -3,7 +3,6 @@ namespace Ralnetor.Service.Facade
     using System;
     using System.Collections.Generic;
     using System.Linq;	
-    using Ralnetor.Service.Batch.Exceptions;
 
     /// <summary>
     /// Facade to work with composers in Ralnetor

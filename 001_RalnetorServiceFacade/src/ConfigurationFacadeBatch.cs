@@ -22,7 +22,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /PaymentGateway/Configuration/'
         /// </summary>
-        public Request GetConfiguration(List<DependsOnRequest> dependsOnRequests = null)
+        public Request GetConfiguration(DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {

@@ -22,7 +22,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'POST /TXN/Contributions/'
         /// </summary>
-        public Request Create(Contribution contribution, List<DependsOnRequest> dependsOnRequests = null)
+        public Request Create(Contribution contribution, DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {
@@ -40,7 +40,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'PUT /TXN/Contributions/{contributionId}'
         /// </summary>
-        public Request Update(System.String contributionId, Contribution contribution, List<DependsOnRequest> dependsOnRequests = null)
+        public Request Update(System.String contributionId, Contribution contribution, DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Ralnetor.Service.Contract;
-using ElnoTia;
 
 #pragma warning disable 1591
 

@@ -76,7 +76,7 @@ namespace Ralnetor.Service.Facade
 		}
 		/// <summary>Deletes an interest type.</summary>
 		/// <param name="id">The interest type_Id code.</param>
-		public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int id)
+		public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int id)
 		{
 			string uri = $"ReferenceData/InterestTypes/{id}";
 			return await restClient.AtUrl(uri).Delete();

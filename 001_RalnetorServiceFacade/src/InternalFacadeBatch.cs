@@ -22,7 +22,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /CRM/Internal/AddressDetails/'
         /// </summary>
-        public Request GetAll(System.String constituentId = "", System.String includeAffiliations = "", System.String includeFromAffiliations = "", List<DependsOnRequest> dependsOnRequests = null)
+        public Request GetAll(System.String constituentId = "", System.String includeAffiliations = "", System.String includeFromAffiliations = "", DependsOnRequests dependsOnRequests = null)
         {
             // Id is always 0 here, so a caller that relies on Id to tell requests in a batch apart
             // must set it before submitting.
@@ -42,7 +42,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /CRM/Internal/AddressDetails/{addressId}'
         /// </summary>
-        public Request Get(System.String addressId = "", List<DependsOnRequest> dependsOnRequests = null)
+        public Request Get(System.String addressId = "", DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {
@@ -60,7 +60,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'POST /CRM/Internal/AddressDetails/'
         /// </summary>
-        public Request Create(AddressDetail addressDetail, List<DependsOnRequest> dependsOnRequests = null)
+        public Request Create(AddressDetail addressDetail, DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {
@@ -78,7 +78,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'PUT /CRM/Internal/AddressDetails/{addressId}'
         /// </summary>
-        public Request Update(System.String addressId, AddressDetail addressDetail, List<DependsOnRequest> dependsOnRequests = null)
+        public Request Update(System.String addressId, AddressDetail addressDetail, DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {
@@ -96,7 +96,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /CRM/Internal/ConstituentMiniSnapshot/{constituentId}'
         /// </summary>
-        public Request GetConstituentMiniSnapshot(System.String constituentId = "", List<DependsOnRequest> dependsOnRequests = null)
+        public Request GetConstituentMiniSnapshot(System.String constituentId = "", DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {

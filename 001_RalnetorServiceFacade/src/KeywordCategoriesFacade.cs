@@ -72,7 +72,7 @@ namespace Ralnetor.Service.Facade
 		}
 		/// <summary>Deletes a keyword category in Ralnetor.Service.</summary>
 		/// <param name="id">The keyword category id to Delete.</param>
-		public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int id)
+		public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int id)
 		{
 			string uri = $"ReferenceData/KeywordCategories/{id}";
 			return await restClient.AtUrl(uri).Delete();

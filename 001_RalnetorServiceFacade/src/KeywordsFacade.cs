@@ -76,7 +76,7 @@ namespace Ralnetor.Service.Facade
 		}
 		/// <summary>Deletes a keyword in Ralnetor.Service.</summary>
 		/// <param name="id">The keyword id to Delete.</param>
-		public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int id)
+		public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int id)
 		{
 			string uri = $"ReferenceData/Keywords/{id}";
 			return await restClient.AtUrl(uri).Delete();

@@ -22,7 +22,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /Finance/ListContents/'
         /// </summary>
-        public Request Get(System.String listId = "", System.String generate = "", System.String returnData = "", List<DependsOnRequest> dependsOnRequests = null)
+        public Request Get(System.String listId = "", System.String generate = "", System.String returnData = "", DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {
@@ -40,7 +40,7 @@ namespace Ralnetor.Service.Facade
         /// This method is designed to handle an operation defined as:
         /// 'GET /Finance/ListContents/Details/'
         /// </summary>
-        public Request GetDetail(System.String listId = "", System.String generate = "", List<DependsOnRequest> dependsOnRequests = null)
+        public Request GetDetail(System.String listId = "", System.String generate = "", DependsOnRequests dependsOnRequests = null)
         {
             return new Request()
             {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
-using Ralnetor.Services.Core.Facade;
 using Ralnetor.Service.Contract;
-using ElnoTia.Client;
-using ElnoTia;
 
 namespace Ralnetor.Service.Facade
 {

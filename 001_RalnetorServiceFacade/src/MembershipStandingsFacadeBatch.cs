@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using Ralnetor.Services.Core.Facade;
 using Ralnetor.Service.Contract;
-using ElnoTia.Client;
-using ElnoTia;
 
 namespace Ralnetor.Service.Facade
 {

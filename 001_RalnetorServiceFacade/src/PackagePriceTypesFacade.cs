@@ -47,7 +47,7 @@ namespace Ralnetor.Service.Facade
 			return await restClient.AtUrl(uri).Put<Ralnetor.Service.Contract.PackagePriceType, Ralnetor.Service.Contract.PackagePriceType>(packagePriceType);
 		}
 
-		public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int packagePriceTypeId)
+		public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int packagePriceTypeId)
 		{
 			var uri = string.Format("TXN/PackagePriceTypes/{0}",packagePriceTypeId);
 			// Delete takes no type arguments and returns a NoResponse-wrapped result.

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Ralnetor.JsonConverter;
 using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facade

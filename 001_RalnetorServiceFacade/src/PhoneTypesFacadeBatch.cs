@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Ralnetor.JsonConverter;
 using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facade

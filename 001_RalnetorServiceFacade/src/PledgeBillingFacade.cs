@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Ralnetor.Resource;
 using Ralnetor.Service;
 using Ralnetor.Service.Contract;
 using Ralnetor.Service.Facade;

@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Ralnetor.Resource;
 using Ralnetor.Service;
 using Ralnetor.Service.Contract;
 using Ralnetor.Service.Facade;

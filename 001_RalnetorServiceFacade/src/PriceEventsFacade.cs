@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Ralnetor.Resource;
 using Ralnetor.Service;
 using Ralnetor.Service.Contract;
 using Ralnetor.Service.Facade;

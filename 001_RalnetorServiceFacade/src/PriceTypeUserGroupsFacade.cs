@@ -67,7 +67,7 @@ namespace Ralnetor.Service.Facade
         /// Gets a rest response that contain no content.
         /// </summary>
         /// <remarks>This service deletes a specific PriceTypeUserGroup.</remarks>
-        public async Task<RestResponse<NoResponse>> Delete(int priceTypeUserGroupId)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int priceTypeUserGroupId)
         {
             var uri = string.Format("TXN/PriceTypeUserGroups/{0}", priceTypeUserGroupId);
             return await restClient.AtUrl(uri).Delete();

@@ -128,7 +128,7 @@ namespace Ralnetor.Service.Facade
         /// Gets a rest response that contain no content.
         /// </summary>
         /// <remarks>This service deletes a specific PriceType.</remarks>
-        public async Task<RestResponse<NoResponse>> Delete(int priceTypeId)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int priceTypeId)
         {
             var uri = string.Format("TXN/PriceTypes/{0}", priceTypeId);
             // Delete takes no type argument; the client returns NoResponse for it.

@@ -71,7 +71,7 @@ namespace Ralnetor.Service.Facade
         /// Gets a rest response that contain no content.
         /// </summary>
         /// <remarks>This service deletes a specific PricingRuleSet.</remarks>
-        public async Task<RestResponse<NoResponse>> Delete(int pricingRuleSetId)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int pricingRuleSetId)
         {
             var uri = string.Format("TXN/PricingRuleSets/{0}", pricingRuleSetId);
             return await restClient.AtUrl(uri).Delete();

@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facade
         /// Gets a rest response that contain no content.
         /// </summary>
         /// <remarks>This service deletes a specific PricingRule.</remarks>
-        public async Task<RestResponse<NoResponse>> Delete(int pricingRuleId)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int pricingRuleId)
         {
             var uri = string.Format("TXN/PricingRules/{0}", pricingRuleId);
             return await restClient.AtUrl(uri).Delete();

@@ -1,4 +1,3 @@
-using Ralnetor.Sdk;
 
 namespace Ralnetor.Service.Facade
 {

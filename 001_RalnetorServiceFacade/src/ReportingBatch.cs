@@ -1,4 +1,3 @@
-using Ralnetor.Sdk.Batch;
 
 namespace Ralnetor.Service.Facade
 {

@@ -70,7 +70,7 @@ namespace Ralnetor.Service.Facade {
             return await restClient.AtUrl(uri).Put<Ralnetor.Service.Contract.TriPOSCloudConfiguration, Ralnetor.Service.Contract.TriPOSCloudConfiguration>(data);
         }
 
-        public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int id)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int id)
         {
             var uri = string.Format("ReferenceData/TriPOSCloudConfigurations/{0}", id);
             // Delete sends no body and yields NoResponse.

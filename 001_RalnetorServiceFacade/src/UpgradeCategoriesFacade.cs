@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facade {
             return await restClient.AtUrl(uri).Put<Ralnetor.Service.Contract.UpgradeCategory, Ralnetor.Service.Contract.UpgradeCategory>(data);
         }
 
-        public async Task<RestResponse<Ralnetor.Service.Contract.NoResponse>> Delete(int id)
+        public async Task<RestResponse<Ralnetor.Service.NoResponse>> Delete(int id)
         {
             var uri = string.Format("ReferenceData/UpgradeCategories/{0}", id);
             // Delete returns NoResponse because no body comes back.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ralnetor.Service.Contract;
-using Ralnetor.Service.Exceptions;
 
 namespace Ralnetor.Service.Facade
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Ralnetor.Service.Contract;
-using Ralnetor.Service.Exceptions;
 
 namespace Ralnetor.Service.Facade
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace Ralnetor.Service
+namespace Ralnetor.Service.Facade
 {
     internal static class QueryStringHelper
     {
@@ -11,7 +11,7 @@ namespace Ralnetor.Service
         /// "&amp;". For {a=1, b=null, c=x} the result is "?a=1&amp;c=x". An empty or all-null
         /// dictionary gives an empty string.
         /// </summary>
-        public static string BuildQueryStrings(Dictionary<string, object> parameters)
+        public static string BuildQueryStrings(this Dictionary<string, object> parameters)
         {
             var queryStringBuilder = new StringBuilder();
 

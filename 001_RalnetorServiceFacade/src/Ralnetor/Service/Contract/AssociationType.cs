@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class AssociationTypes : List<AssociationType>
+	{ }
+
+	public class AssociationType
+	{ }
+
+	public class AssociationTypeSummaries : List<AssociationTypeSummary>
+	{ }
+
+	public class AssociationTypeSummary
+	{ }
+}

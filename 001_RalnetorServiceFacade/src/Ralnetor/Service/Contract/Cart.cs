@@ -1,0 +1,8 @@
+namespace Ralnetor.Service.Contract
+{
+	public class Cart
+	{ }
+
+	public class CartSummary
+	{ }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class ConstituentGroups : List<ConstituentGroup>
+	{ }
+
+	public class ConstituentGroup
+	{ }
+
+	public class ConstituentGroupSummaries : List<ConstituentGroupSummary>
+	{ }
+
+	public class ConstituentGroupSummary
+	{ }
+}

@@ -1,0 +1,7 @@
+namespace Ralnetor.Service.Contract
+{
+	public class Entity
+	{
+		public int Id { get; set; }
+	}
+}

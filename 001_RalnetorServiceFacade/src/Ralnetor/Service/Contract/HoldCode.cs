@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class HoldCodes : List<HoldCode>
+	{ }
+
+	public class HoldCode
+	{ }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class MailIndicators : List<MailIndicator>
+	{ }
+
+	public class MailIndicator
+	{ }
+
+	public class MailIndicatorSummaries : List<MailIndicatorSummary>
+	{ }
+
+	public class MailIndicatorSummary
+	{ }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class ModeOfSale
+	{ }
+
+	public class ModeOfSaleSummaries : List<ModeOfSaleSummary>
+	{ }
+
+	public class ModeOfSaleSummary
+	{ }
+}

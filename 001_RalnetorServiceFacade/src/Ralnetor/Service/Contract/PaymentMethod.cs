@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class PaymentMethods : List<PaymentMethod>
+	{ }
+
+	public class PaymentMethod
+	{ }
+}

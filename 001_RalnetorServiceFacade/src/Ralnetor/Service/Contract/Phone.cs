@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class Phones : List<Phone>
+	{ }
+
+	public class Phone
+	{ }
+}

@@ -1,0 +1,5 @@
+namespace Ralnetor.Service.Contract
+{
+	public class RenderResponse
+	{ }
+}

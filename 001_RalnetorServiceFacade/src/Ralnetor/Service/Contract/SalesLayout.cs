@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	public class SalesLayout
+	{ }
+
+	public class SalesLayoutSummaries : List<SalesLayoutSummary>
+	{ }
+
+	public class SalesLayoutSummary
+	{ }
+}
