@@ -67,5 +67,20 @@ namespace Tests.Integration
             // This expects id 1 to have this description in the local data.
             Assert.That(statesResponse.ResponseObject.Description, Is.EqualTo("American Embassy"));
         }
+
+        [Test]
+        public async Task ShouldCreateUpdateAndDeleteAState()
+        {
+            var states = ralnetorService.Referencedata.States;
+            var created = await states.Create(new State { Description = "Yukon", Country = new Entity { Id = 2 } });
+            var id = created.ResponseObject.Id;
+
+            await states.Update(id, new State { Description = "Yukon Territory", Country = new Entity { Id = 2 } });
+            Assert.That((await states.Get(id)).ResponseObject.Description, Is.EqualTo("Yukon Territory"));
+
+            var deleted = await states.Delete(id);
+            Assert.That(deleted.StatusCode, Is.EqualTo(HttpStatusCode.NoContent));
+            Assert.That((await states.Get(id)).StatusCode, Is.EqualTo(HttpStatusCode.NotFound));
+        }
     }
 }

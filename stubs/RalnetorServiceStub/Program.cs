@@ -126,18 +126,15 @@ class StubService
     }
 
     /// <summary>
-    /// A path ending in '/' or Summary lists its route; a number at its end is a row's Id. A route
-    /// that holds no list (an action route) stores and answers one body.
+    /// A path ending in '/' or Summary lists its route (a Summary segment names the route's rows);
+    /// a number at its end is a row's Id. A route that holds no list (an action route) stores and
+    /// answers one body.
     /// </summary>
     (int, JsonNode) Execute(string method, string path, Dictionary<string, string> query, JsonNode content)
     {
         var segments = path.Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
-        var isList = path.EndsWith("/");
-        if (segments.Count > 0 && (segments[^1] == "Summary" || segments[^1] == "Summaries"))
-        {
-            segments.RemoveAt(segments.Count - 1);
-            isList = true;
-        }
+        var isList = path.EndsWith("/") || path.EndsWith("Summary") || path.EndsWith("Summaries");
+        segments.RemoveAll(segment => segment == "Summary" || segment == "Summaries");
         int? id = null;
         if (!isList && segments.Count > 1 && int.TryParse(segments[^1], out var number))
         {
@@ -158,8 +155,8 @@ class StubService
                     return (200, null);
                 case "GET":
                     if (id != null) return index < 0 ? notFound : (200, rows[index].DeepClone());
-                    if (rows != null || isList) return (200, new JsonArray(Filter(rows ?? new JsonArray(), query).Select(row => row.DeepClone()).ToArray()));
-                    return stored == null ? notFound : (200, stored.DeepClone());
+                    if (rows == null && (stored != null || !isList)) return stored == null ? notFound : (200, stored.DeepClone());
+                    return (200, new JsonArray(Filter(rows ?? new JsonArray(), query).Select(row => row.DeepClone()).ToArray()));
                 case "POST":
                     if (rows != null || isList)
                     {

@@ -50,8 +50,9 @@ namespace Ralnetor.Service
         }
 
         /// <summary>
-        /// A success is read into T (NoResponse is not read). A failure carries the server's error
-        /// list; a failure with no error list in its body throws when responses are validated.
+        /// A string body is sent as it is (it holds JSON already). A success is read into T; a string
+        /// T takes the body as it is and NoResponse is not read. A failure carries the server's
+        /// error list; a failure with no error list in its body throws when responses are validated.
         /// </summary>
         private async Task<RestResponse<T>> Send<T>(HttpMethod method, string uri, object body)
         {
@@ -59,7 +60,7 @@ namespace Ralnetor.Service
             {
                 if (body != null)
                 {
-                    request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+                    request.Content = new StringContent(body as string ?? JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
                 }
 
                 using (var response = await httpClient.SendAsync(request))
@@ -67,7 +68,9 @@ namespace Ralnetor.Service
                     var responseBody = await response.Content.ReadAsStringAsync();
                     if (response.IsSuccessStatusCode)
                     {
-                        var responseObject = typeof(T) == typeof(NoResponse) ? default(T) : JsonConvert.DeserializeObject<T>(responseBody);
+                        var responseObject = typeof(T) == typeof(NoResponse) ? default(T)
+                            : typeof(T) == typeof(string) ? (T)(object)responseBody
+                            : JsonConvert.DeserializeObject<T>(responseBody);
                         return new RestResponse<T>(response.StatusCode, responseObject, null, responseBody, response.ReasonPhrase);
                     }
 

@@ -7,6 +7,7 @@ namespace Ralnetor.Service.Contract
 
 	public class State
 	{
+		public int Id { get; set; }
 		public string Description { get; set; }
 		public Entity Country { get; set; }
 	}
