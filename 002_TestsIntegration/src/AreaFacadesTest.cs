@@ -1,6 +1,7 @@
 using System.Net;
 using System.Threading.Tasks;
 using NUnit.Framework;
+using Ralnetor.Service;
 using Ralnetor.Service.Contract;
 
 namespace Tests.Integration
@@ -22,16 +23,14 @@ namespace Tests.Integration
         public async Task ShouldGetAnAppealById()
         {
             var appeal = await ralnetorService.Finance.Appeals.Get(1);
-            Assert.That(appeal.StatusCode, Is.EqualTo(HttpStatusCode.OK), appeal.ResponseBody);
-            Assert.That(appeal.ResponseObject, Is.Not.Null);
+            AssertAnswered(appeal);
         }
 
         [Test]
         public async Task ShouldUpdateAUserPreference()
         {
             var preference = await ralnetorService.Security.UserPreferences.Update(1, new UserPreference());
-            Assert.That(preference.StatusCode, Is.EqualTo(HttpStatusCode.OK), preference.ResponseBody);
-            Assert.That(preference.ResponseObject, Is.Not.Null);
+            AssertAnswered(preference);
         }
 
         [Test]
@@ -49,16 +48,14 @@ namespace Tests.Integration
         public async Task ShouldRecordATicketsAttendance()
         {
             var attendance = await ralnetorService.Accesscontrol.RecordAttendance.RecordTicket(new RecordAttendanceTicketRequest { TicketNo = 1001 });
-            Assert.That(attendance.StatusCode, Is.EqualTo(HttpStatusCode.OK), attendance.ResponseBody);
-            Assert.That(attendance.ResponseObject, Is.Not.Null);
+            AssertAnswered(attendance);
         }
 
         [Test]
         public async Task ShouldGetAReportRequestById()
         {
             var reportRequest = await ralnetorService.Reporting.ReportRequests.Get(1);
-            Assert.That(reportRequest.StatusCode, Is.EqualTo(HttpStatusCode.OK), reportRequest.ResponseBody);
-            Assert.That(reportRequest.ResponseObject, Is.Not.Null);
+            AssertAnswered(reportRequest);
         }
 
         [Test]
@@ -68,24 +65,21 @@ namespace Tests.Integration
             Assert.That(session.StatusCode, Is.EqualTo(HttpStatusCode.OK), session.ResponseBody);
 
             var contribution = await ralnetorService.Web.Cart.AddContribution("session-key", new AddContributionRequest());
-            Assert.That(contribution.StatusCode, Is.EqualTo(HttpStatusCode.OK), contribution.ResponseBody);
-            Assert.That(contribution.ResponseObject, Is.Not.Null);
+            AssertAnswered(contribution);
         }
 
         [Test]
         public async Task ShouldGetABookingById()
         {
             var booking = await ralnetorService.Eventsmanagement.Bookings.Get(1);
-            Assert.That(booking.StatusCode, Is.EqualTo(HttpStatusCode.OK), booking.ResponseBody);
-            Assert.That(booking.ResponseObject, Is.Not.Null);
+            AssertAnswered(booking);
         }
 
         [Test]
         public async Task ShouldGetAPaymentComponent()
         {
             var component = await ralnetorService.Paymentgateway.PaymentComponent.GetPaymentComponent(new PaymentComponentRequest());
-            Assert.That(component.StatusCode, Is.EqualTo(HttpStatusCode.OK), component.ResponseBody);
-            Assert.That(component.ResponseObject, Is.Not.Null);
+            AssertAnswered(component);
         }
 
         [Test]
@@ -103,6 +97,12 @@ namespace Tests.Integration
 
             Assert.That((await ralnetorService.DiagnosticsFacade.Ping()).StatusCode, Is.EqualTo(HttpStatusCode.OK));
             Assert.That((await ralnetorService.CacheFacade.Init()).StatusCode, Is.EqualTo(HttpStatusCode.OK));
+        }
+
+        private static void AssertAnswered<T>(RestResponse<T> response)
+        {
+            Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.OK), response.ResponseBody);
+            Assert.That(response.ResponseObject, Is.Not.Null);
         }
     }
 }
