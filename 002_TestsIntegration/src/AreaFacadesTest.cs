@@ -20,10 +20,26 @@ namespace Tests.Integration
         }
 
         [Test]
+        public async Task ShouldListTheCreatedModesOfSale()
+        {
+            await ralnetorService.Txn.ModesOfSale.Create(new ModeOfSale());
+
+            var modesOfSale = await ralnetorService.Txn.ModesOfSale.GetAll();
+            Assert.That(modesOfSale.ResponseObject, Is.Not.Empty, modesOfSale.ResponseBody);
+        }
+
+        [Test]
         public async Task ShouldGetAnAppealById()
         {
             var appeal = await ralnetorService.Finance.Appeals.Get(1);
             AssertAnswered(appeal);
+        }
+
+        [Test]
+        public async Task ShouldUnlockAGiftCertificateByItsNumber()
+        {
+            var certificate = await ralnetorService.Finance.GiftCertificates.Unlock("GC-1001");
+            AssertAnswered(certificate);
         }
 
         [Test]
@@ -59,13 +75,26 @@ namespace Tests.Integration
         }
 
         [Test]
-        public async Task ShouldCreateASessionAndAddToItsCart()
+        public async Task ShouldSearchTheReportingListsAsSummarised()
+        {
+            var lists = ralnetorService.Reporting.Lists;
+            await lists.Create(new List());
+
+            var found = await lists.Search(new ListSearchRequest());
+            Assert.That(found.ResponseObject, Has.Count.EqualTo((await lists.GetSummaries()).ResponseObject.Count).And.Not.Empty, found.ResponseBody);
+        }
+
+        [Test]
+        public async Task ShouldCreateASessionAddToItsCartAndLogOut()
         {
             var session = await ralnetorService.Web.Session.CreateSession(new SessionRequest());
             Assert.That(session.StatusCode, Is.EqualTo(HttpStatusCode.OK), session.ResponseBody);
 
             var contribution = await ralnetorService.Web.Cart.AddContribution("session-key", new AddContributionRequest());
             AssertAnswered(contribution);
+
+            var logout = await ralnetorService.Web.Session.Logout("session-key");
+            Assert.That(logout.StatusCode, Is.EqualTo(HttpStatusCode.OK), logout.ResponseBody);
         }
 
         [Test]

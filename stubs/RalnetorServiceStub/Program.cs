@@ -4,6 +4,7 @@
 // so that the library, its tests and the console program run against it.
 // Start: dotnet run --project stubs/RalnetorServiceStub [--urls http://localhost:80]
 using System.Text;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.WebUtilities;
 
@@ -37,7 +38,7 @@ class StubService
     {
         var request = context.Request;
         var body = await new StreamReader(request.Body).ReadToEndAsync();
-        var content = body.Length == 0 ? null : JsonNode.Parse(body, NodeOptions);
+        var content = body.Length == 0 ? null : ReadBody(body);
         var query = request.Query.ToDictionary(q => q.Key, q => q.Value.ToString(), StringComparer.OrdinalIgnoreCase);
         var path = UnderBase(request.PathBase + request.Path);
 
@@ -52,6 +53,21 @@ class StubService
         {
             context.Response.ContentType = "application/json";
             await context.Response.WriteAsync(result.ToJsonString());
+        }
+    }
+
+    /// <summary>
+    /// A body that is not JSON (a plain key or id list) is kept as a string value.
+    /// </summary>
+    static JsonNode ReadBody(string body)
+    {
+        try
+        {
+            return JsonNode.Parse(body, NodeOptions);
+        }
+        catch (JsonException)
+        {
+            return JsonValue.Create(body);
         }
     }
 
@@ -128,13 +144,20 @@ class StubService
     /// <summary>
     /// A path ending in '/' or Summary lists its route (a Summary segment names the route's rows);
     /// a number at its end is a row's Id. A route that holds no list (an action route) stores and
-    /// answers one body.
+    /// answers one body; a body that was not JSON (a string value) is answered as an empty object,
+    /// the record the call acts on. A POST to a route ending in Search lists the route before it,
+    /// filtered by the body's fields as a list GET is by its query.
     /// </summary>
     (int, JsonNode) Execute(string method, string path, Dictionary<string, string> query, JsonNode content)
     {
         var segments = path.Split('/', StringSplitOptions.RemoveEmptyEntries).ToList();
         var isList = path.EndsWith("/") || path.EndsWith("Summary") || path.EndsWith("Summaries");
         segments.RemoveAll(segment => segment == "Summary" || segment == "Summaries");
+        if (method.Equals("POST", StringComparison.OrdinalIgnoreCase) && segments.Count > 1 && segments[^1].Equals("Search", StringComparison.OrdinalIgnoreCase))
+        {
+            var fields = (content as JsonObject)?.Where(field => field.Value != null).ToDictionary(field => field.Key, field => field.Value.ToString(), StringComparer.OrdinalIgnoreCase);
+            return Execute("GET", string.Join("/", segments.SkipLast(1)) + "/", fields ?? new Dictionary<string, string>(), null);
+        }
         int? id = null;
         if (!isList && segments.Count > 1 && int.TryParse(segments[^1], out var number))
         {
@@ -142,6 +165,7 @@ class StubService
             segments.RemoveAt(segments.Count - 1);
         }
         var route = string.Join("/", segments);
+        var actionAnswer = content?.GetValueKind() == JsonValueKind.String ? new JsonObject() : content;
 
         lock (store)
         {
@@ -167,7 +191,7 @@ class StubService
                         return (200, row.DeepClone());
                     }
                     store[route] = content?.DeepClone();
-                    return (200, content);
+                    return (200, actionAnswer);
                 case "PUT":
                     if (id != null)
                     {
@@ -178,7 +202,7 @@ class StubService
                         return (200, row.DeepClone());
                     }
                     store[route] = content?.DeepClone();
-                    return (200, content);
+                    return (200, actionAnswer);
                 case "DELETE":
                     if (id != null)
                     {

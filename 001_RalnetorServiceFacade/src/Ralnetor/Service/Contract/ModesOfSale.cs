@@ -1,5 +1,7 @@
+using System.Collections.Generic;
+
 namespace Ralnetor.Service.Contract
 {
-	public class ModesOfSale
+	public class ModesOfSale : List<ModeOfSale>
 	{ }
 }

@@ -1,5 +1,10 @@
+using System.Collections.Generic;
+
 namespace Ralnetor.Service.Contract
 {
-	public class PerformanceZoneAvailabilitiesWithConstituent
+	public class PerformanceZoneAvailabilitiesWithConstituent : List<PerformanceZoneAvailabilityWithConstituent>
+	{ }
+
+	public class PerformanceZoneAvailabilityWithConstituent
 	{ }
 }
