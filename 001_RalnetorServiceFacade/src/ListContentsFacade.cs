@@ -24,10 +24,10 @@ namespace Ralnetor.Service.Facade
         /// </summary>
         public async Task<RestResponse<ListContents>> Get(System.String listId = "", System.String generate = "", System.String returnData = "")
         {
-            // The three arguments go into the query unencoded, and an empty argument is still sent
+            // The three arguments go into the query URL-encoded, and an empty argument is still sent
             // as an empty key, as in "listId=&generate=&returnData=".
             var urlTemplate = "Finance/ListContents/?listId={0}&generate={1}&returnData={2}";
-            urlTemplate = string.Format(urlTemplate, listId, generate, returnData);
+            urlTemplate = string.Format(urlTemplate, Uri.EscapeDataString(listId ?? ""), Uri.EscapeDataString(generate ?? ""), Uri.EscapeDataString(returnData ?? ""));
             return await restClient.AtUrl(urlTemplate).Get<ListContents>();
         }
 
@@ -40,7 +40,7 @@ namespace Ralnetor.Service.Facade
             // The Details endpoint has no returnData parameter, so only listId and generate are
             // formatted in.
             var urlTemplate = "Finance/ListContents/Details/?listId={0}&generate={1}";
-            urlTemplate = string.Format(urlTemplate, listId, generate);
+            urlTemplate = string.Format(urlTemplate, Uri.EscapeDataString(listId ?? ""), Uri.EscapeDataString(generate ?? ""));
             return await restClient.AtUrl(urlTemplate).Get<ListContentsDetails>();
         }
     }
