@@ -157,9 +157,12 @@ namespace Ralnetor
         {
             foreach (var response in responses)
             {
-                foreach (var errorMsg in response.ErrorMessages)
+                if (response.ErrorMessages != null)
                 {
-                    Console.WriteLine(errorMsg.Description);
+                    foreach (var errorMsg in response.ErrorMessages)
+                    {
+                        Console.WriteLine(errorMsg.Description);
+                    }
                 }
                 Console.WriteLine();
             }
