@@ -38,13 +38,13 @@ namespace Ralnetor.Service.Facade
             }
             
             // DateTime uses the round-trip "o" format, keeping fractional seconds and the offset
-            // or kind.
+            // or kind. The plus sign of an offset is encoded, else the server reads it as a space.
             if (value is DateTime date)
             {
-                return name + "=" + date.ToString("o");
+                return name + "=" + date.ToString("o").Replace("+", "%2B");
             }
 
-            return string.Format("{0}={1}", name, value);
+            return string.Format("{0}={1}", name, Uri.EscapeDataString(value.ToString()));
         }
     }
 }
