@@ -28,11 +28,10 @@ namespace Ralnetor.Service.Facade
         /// </summary>
         public async Task<RestResponse<AddressDetails>> GetAll(System.String constituentId = "", System.String includeAffiliations = "", System.String includeFromAffiliations = "")
         {
-            // Arguments go into the query string as given, with no URL encoding, so a value
-            // containing "&" or "#" changes the query. An empty argument still sends the key with
-            // no value, as in "constituentId=&includeAffiliations=".
+            // Arguments go into the query string URL-encoded. An empty argument still sends the key
+            // with no value, as in "constituentId=&includeAffiliations=".
             var urlTemplate = "CRM/Internal/AddressDetails/?constituentId={0}&includeAffiliations={1}&includeFromAffiliations={2}";
-            urlTemplate = string.Format(urlTemplate, constituentId, includeAffiliations, includeFromAffiliations);
+            urlTemplate = string.Format(urlTemplate, Uri.EscapeDataString(constituentId ?? ""), Uri.EscapeDataString(includeAffiliations ?? ""), Uri.EscapeDataString(includeFromAffiliations ?? ""));
             return await restClient.AtUrl(urlTemplate).Get<AddressDetails>();
         }
 

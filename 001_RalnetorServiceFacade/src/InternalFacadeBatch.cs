@@ -34,7 +34,7 @@ namespace Ralnetor.Service.Facade
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.AddressDetails",
                 Content = null,
-                Uri = restClient.GetBaseUrl() + string.Format("CRM/Internal/AddressDetails/?constituentId={0}&includeAffiliations={1}&includeFromAffiliations={2}", constituentId, includeAffiliations, includeFromAffiliations)
+                Uri = restClient.GetBaseUrl() + string.Format("CRM/Internal/AddressDetails/?constituentId={0}&includeAffiliations={1}&includeFromAffiliations={2}", Uri.EscapeDataString(constituentId ?? ""), Uri.EscapeDataString(includeAffiliations ?? ""), Uri.EscapeDataString(includeFromAffiliations ?? ""))
             };
         }
 

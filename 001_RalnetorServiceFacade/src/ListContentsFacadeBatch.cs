@@ -32,7 +32,7 @@ namespace Ralnetor.Service.Facade
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.ListContents",
                 Content = null,
-                Uri = restClient.GetBaseUrl() + string.Format("Finance/ListContents/?listId={0}&generate={1}&returnData={2}", listId, generate, returnData)
+                Uri = restClient.GetBaseUrl() + string.Format("Finance/ListContents/?listId={0}&generate={1}&returnData={2}", Uri.EscapeDataString(listId ?? ""), Uri.EscapeDataString(generate ?? ""), Uri.EscapeDataString(returnData ?? ""))
             };
         }
 
@@ -50,7 +50,7 @@ namespace Ralnetor.Service.Facade
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.ListContentsDetails",
                 Content = null,
-                Uri = restClient.GetBaseUrl() + string.Format("Finance/ListContents/Details/?listId={0}&generate={1}", listId, generate)
+                Uri = restClient.GetBaseUrl() + string.Format("Finance/ListContents/Details/?listId={0}&generate={1}", Uri.EscapeDataString(listId ?? ""), Uri.EscapeDataString(generate ?? ""))
             };
         }
     }
