@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Ralnetor.Service;
@@ -57,6 +58,11 @@ namespace Tests.Integration
             {
                 Assert.That(state.Country.Id, Is.EqualTo(1));
             }
+
+            // A value with "&" reaches the service whole, and does not split the query.
+            var created = await ralnetorService.Referencedata.States.Create(new State { Description = "Turks & Caicos", Country = new Entity { Id = 1 } });
+            var byDescription = await ralnetorService.Referencedata.States.GetAll(false, new Dictionary<string, object> {{"Description", "Turks & Caicos"}});
+            Assert.That(byDescription.ResponseObject.Select(state => state.Id), Is.EqualTo(new[] { created.ResponseObject.Id }));
         }
 
         [Test]

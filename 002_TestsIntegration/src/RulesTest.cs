@@ -15,7 +15,7 @@ namespace Tests.Integration
 
         /// <summary>
         /// Null values are dropped, "?" starts the query and "&amp;" joins the rest, a DateTime is
-        /// written in the round-trip format.
+        /// written in the round-trip format, and a local one keeps the plus sign of its offset.
         /// </summary>
         [Test]
         public void ShouldBuildQueryStringsAsTheFacadesDo()
@@ -23,6 +23,10 @@ namespace Tests.Integration
             var request = batchFacade.Crm.Associations.GetAll(6, null, new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc));
 
             Assert.That(request.Uri, Is.EqualTo(ServiceTest.BaseUri + "CRM/Associations/?constituentId=6&startActiveDate=2026-01-02T03:04:05.0000000Z"));
+
+            var local = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Local);
+            var query = System.Web.HttpUtility.ParseQueryString(new Uri(batchFacade.Crm.Associations.GetAll(6, null, local).Uri).Query);
+            Assert.That(DateTime.Parse(query["startActiveDate"], null, System.Globalization.DateTimeStyles.RoundtripKind), Is.EqualTo(local));
         }
 
         [Test]
