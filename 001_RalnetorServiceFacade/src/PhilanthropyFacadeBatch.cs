@@ -35,7 +35,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Philanthropy"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "includeAffiliations", includeAffiliations }
@@ -56,7 +56,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.PhilanthropyEntry"
             };
-            request.Content = (object) null;
+            request.Content = null;
             // The entry id is formatted straight into the path. Any int, zero or negative
             // included, produces a URI.
             request.Uri = string.Format("{0}CRM/Philanthropy/{1}", restClient.GetBaseUrl(), philanthropyEntryId);
@@ -105,7 +105,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "DELETE",
                 ReturnTypeString = "Ralnetor.Service.Contract.NoResponse"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Philanthropy/{1}", restClient.GetBaseUrl(), philanthropyEntryId);
             return request;
         }

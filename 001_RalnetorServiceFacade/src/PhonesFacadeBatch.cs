@@ -34,7 +34,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Phones"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "includeAffiliations", includeAffiliations },
@@ -57,7 +57,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Phone"
             };
-            request.Content = (object) null;
+            request.Content = null;
             // The string form of phoneId is appended to base URL + "CRM/Phones/".
             request.Uri = string.Format("{0}CRM/Phones/{1}", restClient.GetBaseUrl(), phoneId);
             return request;
@@ -104,7 +104,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "DELETE",
                 ReturnTypeString = "Ralnetor.Service.Contract.NoResponse"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Phones/{1}", restClient.GetBaseUrl(), phoneId);
             return request;
         }

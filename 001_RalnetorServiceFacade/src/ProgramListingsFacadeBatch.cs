@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.ProgramListings"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "includeAffiliations", includeAffiliations }
@@ -50,7 +50,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.ProgramListing"
             };
-            request.Content = (object) null;
+            request.Content = null;
             // The id is placed in the path. Nothing checks it before the request is queued.
             request.Uri = string.Format("{0}CRM/ProgramListings/{1}", restClient.GetBaseUrl(), programListingId);
             return request;
@@ -98,7 +98,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "DELETE",
                 ReturnTypeString = "Ralnetor.Service.Contract.NoResponse"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/ProgramListings/{1}", restClient.GetBaseUrl(), programListingId);
             return request;
         }

@@ -29,7 +29,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Rankings"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "includeAffiliations", includeAffiliations }
@@ -49,7 +49,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Ranking"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Rankings/{1}", restClient.GetBaseUrl(), rankingId);
             return request;
         }
@@ -95,7 +95,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "DELETE",
                 ReturnTypeString = "Ralnetor.Service.Contract.NoResponse"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Rankings/{1}", restClient.GetBaseUrl(), rankingId);
             return request;
         }

@@ -31,7 +31,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Relationships"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "associatedConstituentId", associatedConstituentId },

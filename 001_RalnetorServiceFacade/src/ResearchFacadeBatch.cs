@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.Research"
             };
-            request.Content = (object) null;
+            request.Content = null;
             var parameters = new Dictionary<string, object>() {
                 { "constituentId", constituentId },
                 { "includeAffiliations", includeAffiliations }
@@ -50,7 +50,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "GET",
                 ReturnTypeString = "Ralnetor.Service.Contract.ResearchEntry"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Research/{1}", restClient.GetBaseUrl(), researchEntryId);
             return request;
         }
@@ -96,7 +96,7 @@ namespace Ralnetor.Service.Facade {
                 HttpMethod = "DELETE",
                 ReturnTypeString = "Ralnetor.Service.Contract.NoResponse"
             };
-            request.Content = (object) null;
+            request.Content = null;
             request.Uri = string.Format("{0}CRM/Research/{1}", restClient.GetBaseUrl(), researchEntryId);
             return request;
         }
