@@ -18,7 +18,7 @@ namespace Tests.Integration
         public async Task ShouldListPriceTypesAndTheConstituentsAliasesThenDeleteTheNewAlias()
         {
             var testDirectory = new DirectoryInfo(TestContext.CurrentContext.TestDirectory);
-            var program = Path.Combine(testDirectory.Parent.Parent.Parent.Parent.FullName, "001_RalnetorServiceFacade",
+            var program = Path.Combine(testDirectory.Parent.Parent.Parent.Parent.FullName, "RalnetorServiceFacade",
                 "Ralnetor.Console", "bin", testDirectory.Parent.Name, testDirectory.Name, "Ralnetor.dll");
             var startInfo = new ProcessStartInfo("dotnet", program) { RedirectStandardInput = true, RedirectStandardOutput = true };
 
